@@ -107,7 +107,7 @@ using System.Windows.Forms;
                     break;
                 case "2":
                     // Only resolutions "1" and "0" are handled, giving one decimal or none.
-                    switch (Entrada.resolucion)
+                    switch (tConf.getRes(configs))
                     {
                         case "1":
                             decDisp = 1;
