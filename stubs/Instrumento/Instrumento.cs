@@ -52,21 +52,21 @@ namespace Instrumento
         /// Answers one Modbus PDU (function, data) on the memory file: 03 reads registers, 16
         /// writes them; exception 01 for another function, 02 for registers out of range.
         /// </summary>
-        public byte[] Modbus(byte[] pdu)
+        public byte[] Modbus(byte[] pdu, string origen)
         {
             lock (cerrojo)
             {
                 byte funcion = pdu[0];
                 if (funcion != 0x03 && funcion != 0x10)
                 {
-                    Console.WriteLine("Modbus: función {0:X2} no admitida", funcion);
+                    Console.WriteLine("{0}: función {1:X2} no admitida", origen, funcion);
                     return new byte[] { (byte)(funcion | 0x80), 0x01 };
                 }
                 int inicio = pdu.Length >= 5 ? (pdu[1] << 8) | pdu[2] : -1;
                 int cantidad = pdu.Length >= 5 ? (pdu[3] << 8) | pdu[4] : 0;
                 bool fuera = inicio < 0 || cantidad == 0 || inicio + cantidad > REGISTROS
                     || (funcion == 0x10 && (pdu.Length < 6 + 2 * cantidad || pdu[5] != 2 * cantidad));
-                Console.WriteLine("Modbus: función {0:X2}, registros {1} a {2}{3}", funcion, inicio, inicio + cantidad - 1, fuera ? ", fuera de rango" : "");
+                Console.WriteLine("{0}: función {1:X2}, registros {2} a {3}{4}", origen, funcion, inicio, inicio + cantidad - 1, fuera ? ", fuera de rango" : "");
                 if (fuera)
                 {
                     return new byte[] { (byte)(funcion | 0x80), 0x02 };
@@ -115,7 +115,7 @@ namespace Instrumento
                         {
                             return;
                         }
-                        byte[] respuesta = Modbus(pdu);
+                        byte[] respuesta = Modbus(pdu, "Modbus TCP");
                         byte[] trama = new byte[7 + respuesta.Length];
                         Array.Copy(cabecera, trama, 4);
                         trama[4] = (byte)((respuesta.Length + 1) >> 8);
@@ -195,7 +195,7 @@ namespace Instrumento
             }
             byte[] pdu = new byte[trama.Length - 3];
             Array.Copy(trama, 1, pdu, 0, pdu.Length);
-            byte[] respuesta = Modbus(pdu);
+            byte[] respuesta = Modbus(pdu, "Modbus RTU");
             byte[] salida = new byte[respuesta.Length + 3];
             salida[0] = trama[0];
             Array.Copy(respuesta, 0, salida, 1, respuesta.Length);
