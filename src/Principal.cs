@@ -52,7 +52,7 @@ namespace TELVINOR
         /// <summary>
         /// Every byte "0" except the three lock bytes, which are 0.
         /// </summary>
-        static byte[] Configuracion_de_Fabrica()
+        internal static byte[] Configuracion_de_Fabrica()
         {
             byte[] conf = new byte[256];
             for (int i = 0; i < conf.Length; i++)

@@ -25,8 +25,7 @@ namespace TELVINOR.Tests
 
         static void Configurar(params (int, string)[] campos)
         {
-            Principal.arrayConf = Encoding.ASCII.GetBytes(new string('0', 256));
-            Principal.arrayConf[123] = Principal.arrayConf[124] = Principal.arrayConf[125] = 0;
+            Principal.arrayConf = Principal.Configuracion_de_Fabrica();
             foreach ((int posicion, string valor) in campos)
             {
                 Encoding.ASCII.GetBytes(valor).CopyTo(Principal.arrayConf, posicion);
