@@ -264,6 +264,8 @@ namespace TELVINOR
             this.Controls.Add(this.button_Envia_Funlog);
             this.Controls.Add(this.groupBox_FunLog);
             this.Name = "FunLogicas";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FunLogicas_FormClosing);
+            this.Load += new System.EventHandler(this.FunLogicas_Load);
             this.groupBox_FunLog.ResumeLayout(false);
             this.groupBox_FunLog.PerformLayout();
             this.ResumeLayout(false);

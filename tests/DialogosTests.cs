@@ -83,6 +83,43 @@ namespace TELVINOR.Tests
         }
 
         [Fact]
+        public void FunLogicas_al_cerrar_pregunta_solo_si_hay_cambios_y_guarda_con_si()
+        {
+            Configurar((112, "052"), (115, "030"), (118, "120"));
+            int preguntas = 0;
+            using (Timer respuesta = new Timer { Interval = 50 })
+            {
+                respuesta.Tick += (s, e) =>
+                {
+                    foreach (Form abierto in Application.OpenForms)
+                    {
+                        if (abierto.Text == Clase_Var_Static.Guardar_configuración.Item2)
+                        {
+                            preguntas++;
+                            abierto.DialogResult = DialogResult.Yes;
+                            break;
+                        }
+                    }
+                };
+                respuesta.Start();
+                foreach (int funcion in new[] { -1, 9 })
+                {
+                    FunLogicas dialogo = new FunLogicas();
+                    dialogo.Show();
+                    Application.DoEvents();
+                    if (funcion >= 0)
+                    {
+                        Control<ComboBox>(dialogo, "comboBox_Flo2").SelectedIndex = funcion;
+                    }
+                    dialogo.Close();
+                    Assert.Equal(funcion >= 0 ? 1 : 0, preguntas);
+                }
+            }
+
+            Assert.Equal("052090120", Bytes(112, 9));
+        }
+
+        [Fact]
         public void Bloqpara_con_el_codigo_bueno_desbloquea_y_guarda_los_bits()
         {
             Configurar((126, "4321"));
