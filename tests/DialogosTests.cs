@@ -102,18 +102,21 @@ namespace TELVINOR.Tests
                     }
                 };
                 respuesta.Start();
-                foreach (int funcion in new[] { -1, 9 })
+                FunLogicas Abrir()
                 {
-                    FunLogicas dialogo = new FunLogicas();
-                    dialogo.Show();
+                    FunLogicas abierto = new FunLogicas();
+                    abierto.Show();
                     Application.DoEvents();
-                    if (funcion >= 0)
-                    {
-                        Control<ComboBox>(dialogo, "comboBox_Flo2").SelectedIndex = funcion;
-                    }
-                    dialogo.Close();
-                    Assert.Equal(funcion >= 0 ? 1 : 0, preguntas);
+                    return abierto;
                 }
+
+                Abrir().Close();
+                Assert.Equal(0, preguntas);
+
+                FunLogicas dialogo = Abrir();
+                Control<ComboBox>(dialogo, "comboBox_Flo2").SelectedIndex = 9;
+                dialogo.Close();
+                Assert.Equal(1, preguntas);
             }
 
             Assert.Equal("052090120", Bytes(112, 9));
