@@ -152,7 +152,10 @@ namespace Instrumento
         /// </summary>
         public void ServirSerie(string ruta)
         {
-            FileStream linea = new FileStream(ruta, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite, 1);
+            // Reading and writing go through two streams: one FileStream shared by the reading
+            // thread and the answers loses its state when a frame comes in during an answer.
+            FileStream linea = new FileStream(ruta, FileMode.Open, FileAccess.Read, FileShare.ReadWrite, 1);
+            FileStream escritura = new FileStream(ruta, FileMode.Open, FileAccess.Write, FileShare.ReadWrite, 1);
             BlockingCollection<byte> recibidos = new BlockingCollection<byte>();
             new Thread(() =>
             {
@@ -175,8 +178,8 @@ namespace Instrumento
                 byte[] respuesta = trama.GetBuffer()[0] == 0x04 ? Iso1745(trama.ToArray()) : Rtu(trama.ToArray());
                 if (respuesta != null)
                 {
-                    linea.Write(respuesta, 0, respuesta.Length);
-                    linea.Flush();
+                    escritura.Write(respuesta, 0, respuesta.Length);
+                    escritura.Flush();
                 }
             }
         }
