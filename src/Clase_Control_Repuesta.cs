@@ -153,7 +153,7 @@ namespace TELVINOR
                 string Dato_mod = Param_mod.Remove(0, 6);
 
                 //Comprobamos que conrresponde reales por cantida
-                if ((Dato_mod.Length / 4) + 1 < Num_Palabras)
+                if ((Dato_mod.Length / 4) < Num_Palabras)
                 {
                     valido = false;
                     return valido;
@@ -188,8 +188,8 @@ namespace TELVINOR
 
 
         /// <summary>
-        /// Checks a write reply: at least 4 hex digits, and when longer, the digits after the first
-        /// 10 must parse as a decimal number of at least 35, followed by a matching CRC.
+        /// Checks a write reply: more than 14 hex digits, where the digits after the first 10, read
+        /// as hex, make a number of at least 35, followed by a matching CRC.
         /// </summary>
         public bool Control_Repuesta_Escritura_Modbus(string Repuesta)
         {
@@ -204,14 +204,14 @@ namespace TELVINOR
 
 
             //Control de Datos y CRC
-            if (Operacion.Length > 4)
+            if (Operacion.Length > 14)
             {
 
                 int Numero_String = Operacion.Length - 4;
                 string Param_mod = Operacion.Substring(0, Numero_String);
                 string Dato_mod = Param_mod.Remove(0, 10);
                 //Comprobamos que conrresponde reales por cantida
-                int Numero_Dato = Int32.Parse(Dato_mod);
+                int Numero_Dato = Int32.Parse(Dato_mod, System.Globalization.NumberStyles.HexNumber);
                 if (Numero_Dato + 1 < 0x24)
                 {
                     valido = false;

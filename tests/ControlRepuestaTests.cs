@@ -42,6 +42,13 @@ namespace TELVINOR.Tests
         public void Una_escritura_buena_pasa()
         {
             Assert.True(control.Control_Repuesta_Escritura_Modbus("01-10-00-00-00-40-C1-F9"));
+            Assert.True(control.Control_Repuesta_Escritura_Modbus("01-10-00-40-00-3A-41-CE"));
+        }
+
+        [Fact]
+        public void Una_excepcion_a_una_escritura_falla_sin_lanzar()
+        {
+            Assert.False(control.Control_Repuesta_Escritura_Modbus("01-90-02-CD-C1"));
         }
 
         [Fact]
