@@ -46,7 +46,7 @@ public class Client
     {
 
         // Write_Read closes the socket at the end, so each later call lands here and reconnects.
-        if (!socketForServer.Connected)
+        if (socketForServer.Client == null || !socketForServer.Connected)
         {
             socketForServer = new TcpClient(server, 502);
         }
@@ -54,6 +54,8 @@ public class Client
         write_buffer = message;
 
        byte[] reponse;
+        // A device that takes the connection but never answers makes the read throw after a second.
+        socketForServer.ReceiveTimeout = 1000;
 
        //se crea un objeto NetworkStream que permite la lectura y escritura de datos a través del socket, esto a través del método GetStream().
         NetworkStream networkStreamNIVGLOB = socketForServer.GetStream();

@@ -1,5 +1,8 @@
 using System;
 using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading.Tasks;
 using Xunit;
 
 namespace TELVINOR.Tests
@@ -47,6 +50,27 @@ namespace TELVINOR.Tests
             new Clase_Comunicacions().Escribir(conf);
 
             Assert.Equal(conf, File.ReadAllBytes(banco.Memoria));
+        }
+
+        [Fact]
+        public void Leer_de_un_equipo_TCP_que_no_responde_falla_en_vez_de_esperar_sin_fin()
+        {
+            Clase_Comunicacions.Protocolo = "Modbus TCP";
+            TcpListener mudo = new TcpListener(IPAddress.Parse("127.0.0.2"), 502);
+            mudo.Start();
+            string servidor = Client.server;
+            try
+            {
+                Client.server = "127.0.0.2";
+                Task<byte[]> lectura = Task.Run(() => new Clase_Comunicacions().Leer());
+                Assert.True(((IAsyncResult)lectura).AsyncWaitHandle.WaitOne(5000));
+                Assert.Equal(Clase_Var_Static.Error_de_conexion.Item1, lectura.Exception.InnerException.Message);
+            }
+            finally
+            {
+                Client.server = servidor;
+                mudo.Stop();
+            }
         }
 
         [Theory]
