@@ -359,6 +359,7 @@ namespace TELVINOR
             this.toolTip1.SetToolTip(this.maskedTextBox_Offset, resources.GetString("maskedTextBox_Offset.ToolTip"));
             this.maskedTextBox_Offset.TextChanged += new System.EventHandler(this.maskedTextBox_Offset_TextChanged);
             this.maskedTextBox_Offset.MouseDown += new System.Windows.Forms.MouseEventHandler(this.maskedTextBox_Offset_MouseDown);
+            this.maskedTextBox_Offset.Enter += new System.EventHandler(this.maskedTextBox_Offset_Enter);
             this.maskedTextBox_Offset.Validated += new System.EventHandler(this.maskedTextBox_Offset_Validated);
             // 
             // groupBox5
@@ -527,7 +528,8 @@ namespace TELVINOR
         private void tabControlEntrada_Selected(object sender, System.Windows.Forms.TabControlEventArgs e) {
 
             // The selected tab index is copied into tipo_ent as "0", "1" or "2". Then the tab's
-            // controls are refreshed from the stored codes.
+            // controls are refreshed from the stored codes, the offset first taken from its box.
+            Entrada.offset = maskedTextBox_Offset.Text;
             switch (this.tabControlEntrada.SelectedIndex) {
                 case 0:
                     Entrada.tipo_ent = "0";
@@ -812,7 +814,7 @@ namespace TELVINOR
         private void maskedTextBox_Offset_Validated(object sender, EventArgs e)
         {
             // If the mask is only partly filled when focus leaves, the text is replaced with the
-            // copy saved on the last MouseDown.
+            // copy saved on the last Enter or MouseDown.
             if (!maskedTextBox_Offset.MaskCompleted)
             {
                 MessageBox.Show(Clase_Var_Static.Error_en_entrada_de_Datos.Item1, Clase_Var_Static.Error_en_entrada_de_Datos.Item2, MessageBoxButtons.OK, MessageBoxIcon.Hand);
@@ -830,6 +832,11 @@ namespace TELVINOR
             {
                 Copia_MaskedTexT_X = maskedTextBox_Offset.Mask;
             }
+        }
+
+        private void maskedTextBox_Offset_Enter(object sender, EventArgs e)
+        {
+            maskedTextBox_Offset_MouseDown(sender, null);
         }
 
         private void maskedTextBox_Offset_TextChanged(object sender, EventArgs e)
@@ -883,8 +890,8 @@ namespace TELVINOR
         {
 
             // Saves before sending, so the configuration that is sent includes the current
-            // choices.
-            this.Guardar_Cambios();
+            // choices. Nothing is sent when the save fails.
+            bool guardado = this.Guardar_Cambios();
 
             //  Controles que afecten a la configuración: Package: System.Windows.Forms Class: Control//
             //  https://msdn.microsoft.com/es-es/library/system.windows.forms.control.aspx//
@@ -894,16 +901,19 @@ namespace TELVINOR
 
             Clase_Comunicacions co = new Clase_Comunicacions();
             // Principal.arrayConf is the array this form read from at construction.
-            co.envia_Configuracio(Principal.arrayConf);
+            if (guardado)
+            {
+                co.envia_Configuracio(Principal.arrayConf);
+            }
             System.Threading.Thread.Sleep(10);
         }
 
         /// <summary>
         /// Writes every static code plus the offset text through TractaConf. The offset comes from
-        /// the text box, not from the static offset. If any put throws, the user sees an error, and
-        /// the puts before it stay applied.
+        /// the text box, not from the static offset. If any put throws, the user sees an error, the
+        /// puts before it stay applied, and false is returned.
         /// </summary>
-        private void Guardar_Cambios()
+        private bool Guardar_Cambios()
         {
             TractaConf c = new TractaConf();
             try 
@@ -918,10 +928,12 @@ namespace TELVINOR
                 c.putTipo_TC(Entrada.tipo_TC);
                 c.putOffset(maskedTextBox_Offset.Text);
                 Principal.Modifs_Application = true;
+                return true;
             }
             catch
             {
                 MessageBox.Show(Clase_Var_Static.Error_en_entrada_de_Datos.Item1, Clase_Var_Static.Error_en_entrada_de_Datos.Item2, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                return false;
 
             } 
 

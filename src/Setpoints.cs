@@ -791,25 +791,28 @@ using System.Windows.Forms;
 
         /// <summary>
         /// The save runs first and the baseline is reset as after a plain save. The send then reads
-        /// Principal.arrayConf.
+        /// Principal.arrayConf, and runs only when the save succeeded.
         /// </summary>
         private void button_Envia_Setpoints_Click(object sender, EventArgs e)
         {
-            Guardar_Cambios();
+            bool guardado = Guardar_Cambios();
             Estado_Controles_Form ECtrl = new Estado_Controles_Form();
             Estado_Controles1 = ECtrl.Controles_Varios(this);
             TractaConf Tr = new TractaConf();
             Clase_Comunicacions comunicacions = new Clase_Comunicacions();
-            comunicacions.envia_Configuracio(Principal.arrayConf);
+            if (guardado)
+            {
+                comunicacions.envia_Configuracio(Principal.arrayConf);
+            }
             System.Threading.Thread.Sleep(10);
         }
 
-        void Guardar_Cambios()
+        bool Guardar_Cambios()
             {
                 TractaConf tConf = new TractaConf();
                 // Any exception from a parse or a put call lands in the catch. Puts that ran
-                // before it stay written, and Modifs_Application is set only when every put
-                // succeeded.
+                // before it stay written, and Modifs_Application is set, and true returned, only
+                // when every put succeeded.
                 try
                 {
                     ValorSP1 = u.DesformataPantalla(textBoxValorSP1.Text);
@@ -858,10 +861,12 @@ using System.Windows.Forms;
 
                     // Reached only when every put above completed without an exception.
                     Principal.Modifs_Application = true;
+                    return true;
             }
                 catch
                 {
                     MessageBox.Show(Clase_Var_Static.Error_en_entrada_de_Datos.Item1, Clase_Var_Static.Error_en_entrada_de_Datos.Item2, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return false;
                 }
             }
 

@@ -1,5 +1,6 @@
 using System;
 using System.Configuration;
+using System.IO;
 using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
@@ -8,10 +9,19 @@ using Xunit;
 namespace TELVINOR.Tests
 {
     /// <summary>
-    /// Each dialog on a configuration the test sets, saved through its own button.
+    /// Each dialog on a configuration the test sets, saved through its own button; sending goes
+    /// to the stand-in over Modbus TCP.
     /// </summary>
+    [Collection("Instrumento")]
     public class DialogosTests
     {
+        readonly Banco banco;
+
+        public DialogosTests(Banco banco)
+        {
+            this.banco = banco;
+        }
+
         static T Control<T>(Form dialogo, string nombre)
         {
             return (T)dialogo.GetType().GetField(nombre, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialogo);
@@ -37,6 +47,33 @@ namespace TELVINOR.Tests
             return Encoding.ASCII.GetString(Principal.arrayConf, posicion, longitud);
         }
 
+        /// <summary>
+        /// Runs accion while a WinForms timer answers Yes to each message box titled titulo, and
+        /// returns how many it answered.
+        /// </summary>
+        static int Respondiendo(string titulo, Action accion)
+        {
+            int respuestas = 0;
+            using (Timer respuesta = new Timer { Interval = 50 })
+            {
+                respuesta.Tick += (s, e) =>
+                {
+                    foreach (Form abierto in Application.OpenForms)
+                    {
+                        if (abierto.Text == titulo)
+                        {
+                            respuestas++;
+                            abierto.DialogResult = DialogResult.Yes;
+                            break;
+                        }
+                    }
+                };
+                respuesta.Start();
+                accion();
+            }
+            return respuestas;
+        }
+
         [Fact]
         public void Entrada_guarda_el_termopar_elegido_y_el_offset()
         {
@@ -45,11 +82,27 @@ namespace TELVINOR.Tests
             {
                 Control<RadioButton>(dialogo, "radioTcJ").Checked = true;
                 Pulsar(dialogo, "button_Guarda_Entr");
+                Assert.Equal("-015", Bytes(108, 4));
+
+                dialogo.Show();
+                Control<MaskedTextBox>(dialogo, "maskedTextBox_Offset").Text = "+020";
+                TabControl pestanas = Control<TabControl>(dialogo, "tabControlEntrada");
+                pestanas.SelectedIndex = 0;
+                pestanas.SelectedIndex = 2;
+                Pulsar(dialogo, "button_Guarda_Entr");
             }
 
             Assert.Equal("21", Bytes(100, 1) + Bytes(104, 1));
             Assert.Equal("0", Bytes(107, 1));
-            Assert.Equal("-015", Bytes(108, 4));
+            Assert.Equal("+020", Bytes(108, 4));
+
+            Configurar((108, "    "));
+            byte[] memoria = banco.Preparar(5);
+            using (Entrada dialogo = new Entrada())
+            {
+                Assert.Equal(1, Respondiendo(Clase_Var_Static.Error_en_entrada_de_Datos.Item2, () => Pulsar(dialogo, "buttonEnviaEntrada")));
+            }
+            Assert.Equal(memoria, File.ReadAllBytes(banco.Memoria));
         }
 
         [Fact]
@@ -63,9 +116,13 @@ namespace TELVINOR.Tests
                 Assert.Equal("+0004.2", valor.Text);
                 valor.Text = "-123.4";
                 Pulsar(dialogo, "button_Guarda_setp");
-            }
+                Assert.Equal("-1234", Bytes(142, 5));
 
-            Assert.Equal("-1234", Bytes(142, 5));
+                byte[] memoria = banco.Preparar(4);
+                Control<TextBox>(dialogo, "textBoxValorSP2").Text = "";
+                Assert.Equal(1, Respondiendo(Clase_Var_Static.Error_en_entrada_de_Datos.Item2, () => Pulsar(dialogo, "button_Envia_Setpoints")));
+                Assert.Equal(memoria, File.ReadAllBytes(banco.Memoria));
+            }
         }
 
         [Fact]
@@ -86,38 +143,20 @@ namespace TELVINOR.Tests
         public void FunLogicas_al_cerrar_pregunta_solo_si_hay_cambios_y_guarda_con_si()
         {
             Configurar((112, "052"), (115, "030"), (118, "120"));
-            int preguntas = 0;
-            using (Timer respuesta = new Timer { Interval = 50 })
+            string titulo = Clase_Var_Static.Guardar_configuración.Item2;
+            FunLogicas Abrir()
             {
-                respuesta.Tick += (s, e) =>
-                {
-                    foreach (Form abierto in Application.OpenForms)
-                    {
-                        if (abierto.Text == Clase_Var_Static.Guardar_configuración.Item2)
-                        {
-                            preguntas++;
-                            abierto.DialogResult = DialogResult.Yes;
-                            break;
-                        }
-                    }
-                };
-                respuesta.Start();
-                FunLogicas Abrir()
-                {
-                    FunLogicas abierto = new FunLogicas();
-                    abierto.Show();
-                    Application.DoEvents();
-                    return abierto;
-                }
-
-                Abrir().Close();
-                Assert.Equal(0, preguntas);
-
-                FunLogicas dialogo = Abrir();
-                Control<ComboBox>(dialogo, "comboBox_Flo2").SelectedIndex = 9;
-                dialogo.Close();
-                Assert.Equal(1, preguntas);
+                FunLogicas abierto = new FunLogicas();
+                abierto.Show();
+                Application.DoEvents();
+                return abierto;
             }
+
+            Assert.Equal(0, Respondiendo(titulo, () => Abrir().Close()));
+
+            FunLogicas dialogo = Abrir();
+            Control<ComboBox>(dialogo, "comboBox_Flo2").SelectedIndex = 9;
+            Assert.Equal(1, Respondiendo(titulo, () => dialogo.Close()));
 
             Assert.Equal("052090120", Bytes(112, 9));
         }
