@@ -6,21 +6,20 @@ namespace TELVINOR
     {
         public byte CalcularBCC(byte[] array_para_BCC, int longitud)
         {
-            int num2;
-            byte y = array_para_BCC[4];
+            byte bcc = array_para_BCC[4];
             // XOR runs over bytes 4 through longitud inclusive, so longitud is the index of the
             // last byte covered, not a count; the first four bytes are never included.
-            for (num2 = 5; num2 <= longitud; num2++)
+            for (int i = 5; i <= longitud; i++)
             {
-                y = (byte) (y ^ array_para_BCC[num2]);
+                bcc = (byte) (bcc ^ array_para_BCC[i]);
             }
             // Results below 0x20 are shifted up by 0x20, keeping the checksum out of the ASCII
             // control range; e.g. an XOR of 0x05 is sent as 0x25.
-            if (y < 0x20)
+            if (bcc < 0x20)
             {
-                y = (byte) (y + 0x20);
+                bcc = (byte) (bcc + 0x20);
             }
-            return y;
+            return bcc;
         }
 
         public int Conversion_bytes(byte[] Input_byte)
@@ -35,7 +34,6 @@ namespace TELVINOR
 
         public string DesformataPantalla(string valorambpunt)
         {
-            int length = valorambpunt.Length;
             string str = valorambpunt.Replace(".", "");
             return str.Replace("+", "");
         }
@@ -56,7 +54,7 @@ namespace TELVINOR
             }
             // Six characters are allowed only when one of them is a sign; an unsigned value may
             // have at most five digits.
-            if (((num == 6) && !valorsensepunt.Contains("-")) && ((num == 6) && !valorsensepunt.Contains("+")))
+            if ((num == 6) && !valorsensepunt.Contains("-") && !valorsensepunt.Contains("+"))
             {
                 return "ERROR";
             }
@@ -85,10 +83,9 @@ namespace TELVINOR
                 valorsensepunt = valorsensepunt.Insert(0, "+");
                 num = valorsensepunt.Length;
             }
-            string str = valorsensepunt;
             // The point is placed puntdecimal digits from the right: "+00042" with 2 gives
             // "+000.42". puntdecimal must lie between 0 and the length or Insert throws.
-            return str.Insert(num - puntdecimal, ".");
+            return valorsensepunt.Insert(num - puntdecimal, ".");
         }
 
         public string FormataPantallaString_Hys(string valorsensepunt, int puntdecimal)
@@ -99,8 +96,7 @@ namespace TELVINOR
                 valorsensepunt = valorsensepunt.Insert(0, "0");
                 length++;
             }
-            string str = valorsensepunt;
-            return str.Insert(length - puntdecimal, ".");
+            return valorsensepunt.Insert(length - puntdecimal, ".");
         }
 
         public string FormataPantallaString_Offset(string valorsensepunt)
@@ -140,55 +136,37 @@ namespace TELVINOR
                 valorsensepunt = valorsensepunt.Insert(0, "0");
                 length++;
             }
-            string str = valorsensepunt;
             // Retention always has one decimal place: "123" becomes "00123", then "0012.3".
-            return str.Insert(length - 1, ".");
+            return valorsensepunt.Insert(length - 1, ".");
         }
 
         public string Num_Tractat_Omplir0(int valor)
         {
-            bool flag = false;
-            string str = "";
-            if (valor < 0)
-            {
-                flag = true;
-            }
-            str = valor.ToString();
+            bool negativo = valor < 0;
+            string str = valor.ToString();
             str = str.Replace("-", "");
-            if (flag)
+            if (negativo)
             {
                 // Digits are padded to five without the sign, so -42 gives "-00042" and 42 gives
                 // "00042".
-                if (str.Length < 5)
-                {
-                    for (int i = 0; str.Length < 5; i++)
-                    {
-                        str = "0" + str;
-                    }
-                }
-                return ("-" + str);
-            }
-            if (str.Length < 5)
-            {
-                for (int j = 0; str.Length < 5; j++)
+                while (str.Length < 5)
                 {
                     str = "0" + str;
                 }
+                return ("-" + str);
+            }
+            while (str.Length < 5)
+            {
+                str = "0" + str;
             }
             return str;
         }
 
         public string Num_Tractat_Treure0(string valor_display, int num_valor)
         {
-            bool flag = false;
-            string str = "";
-            if (num_valor < 0)
-            {
-                flag = true;
-            }
             // The sign is taken from num_valor, not from the text; any minus in the text is
             // removed and added back in front only when num_valor is negative.
-            if (flag)
+            if (num_valor < 0)
             {
                 valor_display = valor_display.Replace("-", "");
                 // At most four leading zeros are removed, and a zero directly before the point is
@@ -215,10 +193,8 @@ namespace TELVINOR
 
         public string Punto_Decimal(string valor_display, byte[] Input_byte)
         {
-            string str = "";
-            string str2 = "";
-            string str3 = "";
-            string str4 = "";
+            string enteros;
+            string decimales;
             // The first byte gives the number of decimal places, 0 to 4; "12345" with 2 gives
             // "123.45". Any other value returns an empty string.
             switch (Input_byte[0])
@@ -227,30 +203,26 @@ namespace TELVINOR
                     return valor_display;
 
                 case 1:
-                    str = valor_display.Substring(0, valor_display.Length - 1);
-                    str2 = valor_display.Remove(0, valor_display.Length - 1);
-                    str3 = (str + ".") + str2;
-                    return str3;
+                    enteros = valor_display.Substring(0, valor_display.Length - 1);
+                    decimales = valor_display.Remove(0, valor_display.Length - 1);
+                    return enteros + "." + decimales;
 
                 case 2:
-                    str = valor_display.Substring(0, valor_display.Length - 2);
-                    str2 = valor_display.Remove(0, valor_display.Length - 2);
-                    str3 = (str + ".") + str2;
-                    return str3;
+                    enteros = valor_display.Substring(0, valor_display.Length - 2);
+                    decimales = valor_display.Remove(0, valor_display.Length - 2);
+                    return enteros + "." + decimales;
 
                 case 3:
-                    str = valor_display.Substring(0, valor_display.Length - 3);
-                    str2 = valor_display.Remove(0, valor_display.Length - 3);
-                    str3 = (str + ".") + str2;
-                    return str3;
+                    enteros = valor_display.Substring(0, valor_display.Length - 3);
+                    decimales = valor_display.Remove(0, valor_display.Length - 3);
+                    return enteros + "." + decimales;
 
                 case 4:
-                    str = valor_display.Substring(0, valor_display.Length - 4);
-                    str2 = valor_display.Remove(0, valor_display.Length - 4);
-                    str3 = (str + ".") + str2;
-                    return str3;
+                    enteros = valor_display.Substring(0, valor_display.Length - 4);
+                    decimales = valor_display.Remove(0, valor_display.Length - 4);
+                    return enteros + "." + decimales;
             }
-            return str4;
+            return "";
         }
 
         public byte[] StrToByteArray(string str)
@@ -262,7 +234,6 @@ namespace TELVINOR
 
         public string TreuDecimal(string valorambpunt)
         {
-            int length = valorambpunt.Length;
             return valorambpunt.Replace(",", "");
         }
     }
