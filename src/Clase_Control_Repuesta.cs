@@ -32,8 +32,8 @@ namespace TELVINOR
                 string Dato_Error = Comprobar_Error.Remove(0, 4);
                 Comprobar_Error = Comprobar_Error.Substring(0, 4);
                 Comprobar_Error = Comprobar_Error.Remove(0, 2);
-                // The function byte is parsed as decimal, so "53" yields 53, equal to 0x03 + 0x50;
-                // a hex digit such as "83" would throw.
+                // The function byte is parsed as decimal, so the exception reply to function 03,
+                // "83", yields 83, equal to 0x03 + 0x50; a byte with a hex letter would throw.
                 int Funcion_Error = Int32.Parse(Comprobar_Error);
                 int Mas_Error = 0x03;
 
@@ -164,9 +164,7 @@ namespace TELVINOR
 
                 //Calculamos CRC del paquete modbus
 
-                byte[] valor = new byte[10];
-
-                valor = Nuevo_CRC.calculo_crc_metodo_String(Param_mod);
+                byte[] valor = Nuevo_CRC.calculo_crc_metodo_String(Param_mod);
 
                 string crcResult = BitConverter.ToString(valor);
 
@@ -223,9 +221,7 @@ namespace TELVINOR
 
                 //Calculamos CRC del paquete modbus
 
-                byte[] valor = new byte[10];
-
-                valor = Nuevo_CRC.calculo_crc_metodo_String(Param_mod);
+                byte[] valor = Nuevo_CRC.calculo_crc_metodo_String(Param_mod);
 
                 string crcResult = BitConverter.ToString(valor);
 
@@ -277,8 +273,8 @@ namespace TELVINOR
 
 
         /// <summary>
-        /// Defaults to true; only exception code 01 for function 53 makes it false. Needs at least
-        /// 6 hex digits or Substring throws.
+        /// Defaults to true; only exception code 01 for function byte 83 makes it false. Needs at
+        /// least 6 hex digits or Substring throws.
         /// </summary>
         public bool Control_Repuesta_Tipo_Terminal(string Repuesta)
         {
