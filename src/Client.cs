@@ -1,7 +1,6 @@
 using System.Net.Sockets;
 using System.Configuration;
 using TELVINOR;
-using System.Security.Cryptography;
 
 /// <summary>
 /// Sends one Modbus TCP request per call and returns the reply without its header; the connection
@@ -53,25 +52,25 @@ public class Client
             
         write_buffer = message;
 
-       byte[] reponse;
+       byte[] respuesta;
         // A device that takes the connection but never answers makes the read throw after a second.
         socketForServer.ReceiveTimeout = 1000;
 
        //se crea un objeto NetworkStream que permite la lectura y escritura de datos a través del socket, esto a través del método GetStream().
-        NetworkStream networkStreamNIVGLOB = socketForServer.GetStream();
+        NetworkStream networkStream = socketForServer.GetStream();
 
-        if (networkStreamNIVGLOB.CanWrite)
+        if (networkStream.CanWrite)
         {
-            networkStreamNIVGLOB.Write(write_buffer, 0, write_buffer.Length);
+            networkStream.Write(write_buffer, 0, write_buffer.Length);
 
-            if (networkStreamNIVGLOB.CanRead)
+            if (networkStream.CanRead)
             {
                 int bytes = 0;
 
                 do
                 {
                     //Leemos
-                    bytes = networkStreamNIVGLOB.Read(read_buffer, 0, read_buffer.Length);
+                    bytes = networkStream.Read(read_buffer, 0, read_buffer.Length);
 
                     // Drops the first 9 bytes: the 7-byte MBAP header plus function code and byte
                     // count. A 15-byte reply gives 6 bytes back.
@@ -79,10 +78,10 @@ public class Client
                     {
 
 
-                        reponse = new byte[bytes - 9];
+                        respuesta = new byte[bytes - 9];
                         for (int k = 0; k < bytes - 9; k++)
                         {
-                            reponse[k] = read_buffer[k + 9];
+                            respuesta[k] = read_buffer[k + 9];
                         }
 
                     }
@@ -90,31 +89,31 @@ public class Client
                     else
                     {
 
-                        reponse = new byte[] { 255 };
+                        respuesta = new byte[] { 255 };
 
                     }
-                } while (networkStreamNIVGLOB.DataAvailable);
+                } while (networkStream.DataAvailable);
 
-                networkStreamNIVGLOB.Close();
+                networkStream.Close();
                 socketForServer.Close();
-                return reponse;
+                return respuesta;
 
             }
             else
             {
-                networkStreamNIVGLOB.Close();
+                networkStream.Close();
                 socketForServer.Close();
-                reponse = new byte[] { 255 };
-                return reponse; 
+                respuesta = new byte[] { 255 };
+                return respuesta; 
                 
             }
         }
         else
         {
-            networkStreamNIVGLOB.Close();
+            networkStream.Close();
             socketForServer.Close();
-            reponse = new byte[] { 255 };
-            return reponse;
+            respuesta = new byte[] { 255 };
+            return respuesta;
         }
 
        
