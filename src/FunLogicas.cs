@@ -28,7 +28,7 @@ namespace TELVINOR
         /// and they outlive the dialog. The constructor reloads them from configs every time the
         /// dialog opens.
         /// </summary>
-        static int Flo1 = 0, Flo1_copy, Flo2 = 0, Flo3 = 0;
+        static int Flo1 = 0, Flo2 = 0, Flo3 = 0;
 
         /// <summary>
         /// Control-state strings from Controles_Varios. If they differ at closing, the controls
@@ -39,16 +39,15 @@ namespace TELVINOR
 
         TractaConf t = new TractaConf();
         Clase_Comunicacions c = new Clase_Comunicacions();
-        Estado_Controles_Form y = new Estado_Controles_Form();
+        Estado_Controles_Form Estado = new Estado_Controles_Form();
 
         public FunLogicas()
         {
             this.InitializeComponent();
             // Whether the Send button shows is decided only here, from Principal.Conectado at
             // construction.
-            if (!Principal.Conectado) { button_Envia_Funlog.Hide(); };
-            TractaConf trac = new TractaConf();
-            Flo1 = trac.getFlo1(configs);
+            if (!Principal.Conectado) { button_Envia_Funlog.Hide(); }
+            Flo1 = t.getFlo1(configs);
             Decode_Flo1();
             // comboBox_Flo1 holds 13 entries, so Flo1 / 10 must be 0..12. A larger stored value
             // makes the SelectedIndex setter throw ArgumentOutOfRangeException. The setter raises
@@ -56,12 +55,12 @@ namespace TELVINOR
             // sub-option that Decode_Flo1 just selected.
             comboBox_Flo1.SelectedIndex = Flo1 / 10;
 
-            Flo2 = trac.getFlo2(configs);
+            Flo2 = t.getFlo2(configs);
             Decode_Flo2();
             // Same range rule: Flo2 / 10 must be 0..12.
             comboBox_Flo2.SelectedIndex = Flo2 / 10;
 
-            Flo3 = trac.getFlo3(configs);
+            Flo3 = t.getFlo3(configs);
             Decode_Flo3();
             // Same range rule: Flo3 / 10 must be 0..12.
             comboBox_Flo3.SelectedIndex = Flo3 / 10;
@@ -652,7 +651,7 @@ namespace TELVINOR
             Guardar_Cambios();
             // New baseline for FormClosing. After this, closing asks to save only if the controls
             // change again.
-            Estado_Controles1 = y.Controles_Varios(this);
+            Estado_Controles1 = Estado.Controles_Varios(this);
             c.envia_Configuracio(Principal.arrayConf);
         }
         private void button_Guarda_Funlog_Click(object sender, EventArgs e)
@@ -660,7 +659,7 @@ namespace TELVINOR
             Guardar_Cambios();
             // New baseline for FormClosing, taken after saving so an unchanged dialog closes
             // without asking.
-            Estado_Controles1 = y.Controles_Varios(this);
+            Estado_Controles1 = Estado.Controles_Varios(this);
         }
         /// <summary>
         /// Writes the three values through t. A failure in any put shows the input-error message
@@ -684,7 +683,7 @@ namespace TELVINOR
         /// </summary>
         private void FunLogicas_FormClosing(object sender, FormClosingEventArgs e)
         {
-            Estado_Controles2 = y.Controles_Varios(this);
+            Estado_Controles2 = Estado.Controles_Varios(this);
             if (Estado_Controles2 != Estado_Controles1)
             {
                 if (MessageBox.Show(Clase_Var_Static.Guardar_configuración.Item1, Clase_Var_Static.Guardar_configuración.Item2, MessageBoxButtons.YesNo) == DialogResult.Yes)
@@ -703,7 +702,7 @@ namespace TELVINOR
         /// </summary>
         private void FunLogicas_Load(object sender, EventArgs e)
         {
-            Estado_Controles1 = y.Controles_Varios(this);
+            Estado_Controles1 = Estado.Controles_Varios(this);
         }
         private void groupBox_FunLog_Enter(object sender, EventArgs e)
         {
