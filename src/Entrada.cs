@@ -55,7 +55,7 @@ namespace TELVINOR
         private String Estado_Controles1 = "";
         private String Estado_Controles2 = "";
 
-        private string Copia_MaskedTexT_X = "";
+        private string Copia_Offset = "";
         private RadioButton radioTcN;
         private ToolTip toolTip1;
         /// <summary>
@@ -71,9 +71,6 @@ namespace TELVINOR
         public static string tipo_TC;
         public static string offset;
         public static string InputError;
-
-        Filtro_TexBox Fil = new Filtro_TexBox();
-        Utils u = new Utils();
 
         protected override void Dispose(bool disposing)
         {
@@ -818,19 +815,19 @@ namespace TELVINOR
             if (!maskedTextBox_Offset.MaskCompleted)
             {
                 MessageBox.Show(Clase_Var_Static.Error_en_entrada_de_Datos.Item1, Clase_Var_Static.Error_en_entrada_de_Datos.Item2, MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                maskedTextBox_Offset.Text = this.Copia_MaskedTexT_X;
+                maskedTextBox_Offset.Text = this.Copia_Offset;
             }
         }
 
         private void maskedTextBox_Offset_MouseDown(object sender, MouseEventArgs e)
         {
-            Copia_MaskedTexT_X = maskedTextBox_Offset.Text;
-            Copia_MaskedTexT_X = Copia_MaskedTexT_X.Replace(" ", "");
+            Copia_Offset = maskedTextBox_Offset.Text;
+            Copia_Offset = Copia_Offset.Replace(" ", "");
             // If fewer than 3 characters remain after spaces are removed, the mask string itself
             // becomes the fallback copy.
-            if (Copia_MaskedTexT_X.Length < 3)
+            if (Copia_Offset.Length < 3)
             {
-                Copia_MaskedTexT_X = maskedTextBox_Offset.Mask;
+                Copia_Offset = maskedTextBox_Offset.Mask;
             }
         }
 

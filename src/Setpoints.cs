@@ -798,7 +798,6 @@ using System.Windows.Forms;
             bool guardado = Guardar_Cambios();
             Estado_Controles_Form ECtrl = new Estado_Controles_Form();
             Estado_Controles1 = ECtrl.Controles_Varios(this);
-            TractaConf Tr = new TractaConf();
             Clase_Comunicacions comunicacions = new Clase_Comunicacions();
             if (guardado)
             {
