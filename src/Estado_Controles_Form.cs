@@ -14,12 +14,12 @@ namespace TELVINOR
         /// GroupBoxes inside a TabPage; controls nested any other way are not read. Returns an
         /// empty string for a form with no matching controls.
         /// </summary>
-        public string Controles_Varios(Form This_x)
+        public string Controles_Varios(Form formulario)
         {
             string Cadena_Controles_Varios = "";
             // Values are joined with no separator, so "12"+"3" and "1"+"23" give the same
             // snapshot; only the whole string is meaningful.
-            foreach (Control c in This_x.Controls)
+            foreach (Control c in formulario.Controls)
             {
                 if (c is TextBox)
                 {

@@ -169,8 +169,8 @@ namespace TELVINOR
             // The snapshot is retaken after saving, so closing without further edits does not
             // prompt again.
             Estado_Controles1 = Estado.Controles_Varios(this);
-            Clase_Comunicacions A = new Clase_Comunicacions();
-            A.envia_Configuracio(Principal.arrayConf);
+            Clase_Comunicacions comunicacions = new Clase_Comunicacions();
+            comunicacions.envia_Configuracio(Principal.arrayConf);
         }
 
         private void button_Guardar_bloqpara_Click(object sender, EventArgs e)
