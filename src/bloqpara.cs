@@ -8,7 +8,7 @@ namespace TELVINOR
 {
     public partial class bloqpara : Form
     {
-        byte[] configs = new byte[128];
+        byte[] configs;
 
         static Byte Bloqueo1;
         static Byte Bloqueo2;
